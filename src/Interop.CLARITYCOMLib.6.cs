@@ -720,5 +720,7 @@ namespace CLARITYCOMLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(158)]
         public virtual extern int TriggerAnimationKeyAtTimecode([In()] int ChannelNum, [In()] TriggerKeys Key, [In()] [MarshalAs(UnmanagedType.BStr)] string TimeCode);
+        
+        public virtual extern event DClarityXMLEvent10_HaveDisconnectedEventHandler HaveDisconnected;
     }
 }
