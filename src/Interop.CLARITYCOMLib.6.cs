@@ -721,6 +721,7 @@ namespace CLARITYCOMLib
         [DispId(158)]
         public virtual extern int TriggerAnimationKeyAtTimecode([In()] int ChannelNum, [In()] TriggerKeys Key, [In()] [MarshalAs(UnmanagedType.BStr)] string TimeCode);
         
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event DClarityXMLEvent10_HaveDisconnectedEventHandler HaveDisconnected;
     }
 }
