@@ -2,6 +2,7 @@ namespace CLARITYCOMLib
 {
     using System;
     using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("D81EB747-FE3E-4E22-A5B3-0EBAA6CF2897"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CLARITYCOMLib.DClarityXMLFeedbackEvents10\0\0")]
@@ -13,26 +14,33 @@ namespace CLARITYCOMLib
         /// namespace-qualified name, or the CLR cannot hook the DClarityXMLFeedbackEvents10_Event
         /// events to the server's connection point.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern int Connect();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         public virtual extern int Disconnect();
         /// <summary>
         /// A selection is per channel. Each call adds or removes one FeedbackTypeSelection for
         /// ChannelNum, and the All variants below cover every type for that channel.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         public virtual extern int AddFeedbackTypeSelection([In] int ChannelNum, [In] FeedbackTypeSelection Selection);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern int AddAllFeedbackTypeSelection([In] int ChannelNum);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         public virtual extern int RemoveFeedbackTypeSelection([In] int ChannelNum, [In] FeedbackTypeSelection Selection);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
         public virtual extern int RemoveAllFeedbackTypeSelection([In] int ChannelNum);
         /// <summary>
         /// The int results here are returned as the method value and are not raised as exceptions.
         /// Callers have to check them.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern int Heartbeat();
     }
@@ -44,20 +52,26 @@ namespace CLARITYCOMLib
         /// Success comes back as the bool, and the readable text comes back through the BStr out
         /// parameter.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern bool TranslateErrorCode([In] int ErrorCode, [MarshalAs(UnmanagedType.BStr)] out string ErrorString);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetChannelStatusText([In] ChannelStatus Status);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetChannelTypeText([In] ChannelType Type);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetVideoFormatText([In] VideoFormat Format);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetVideoAspectText([In] VideoAspect Aspect);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string TextFieldLogoString([In, MarshalAs(UnmanagedType.BStr)] string LogoPath, [In] LogoSize Size, [In] LogoFill Fill, [In] int Height);
@@ -65,45 +79,58 @@ namespace CLARITYCOMLib
         /// The defaults of 0 for StartDelay and Duration are C# defaults. The compiler fills them
         /// in at the call site, so they apply only to managed callers of this declaration.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string TextFieldCelString([In, MarshalAs(UnmanagedType.BStr)] string CelPath, [In] CelPlayMode PlayMode, [In] int StartDelay = 0, [In] int Duration = 0);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetForegroundElementTypeText([In] ForegroundElementType ElementType);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAudioTrackNumberText([In] AudioTrackNumber Track);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAudioClipTypeText([In] AudioClipType ClipType);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string BackgroundFieldImageString([In, MarshalAs(UnmanagedType.BStr)] string ImagePath);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string BackgroundFieldClipString([In, MarshalAs(UnmanagedType.BStr)] string ClipPath);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFieldTypeText([In] ClarityFieldType FieldType);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetOnlineStatusText([In] OnlineStatus Status);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetGPITransitionStatusText([In] GPITransitionStatus TransitionStatus);
         /// <summary>
         /// 0x10 is 16, so these DispIds continue the decimal run above without a break.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x10)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetScreenTransitionTypeText([In] ScreenTransitionType TransitionType);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x11)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetTransitionTypeText([In] TransitionType Type);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x12)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetTransitionDirectionText([In] TransitionDirection Direction);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x13)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFieldSubTypeText([In] ClarityFieldSubType FieldSubType);
