@@ -324,13 +324,13 @@ namespace CLARITYCOMLib
         public virtual extern int AskPageExtendedInfo([In()] int PageNumber, [Out()] [MarshalAs(UnmanagedType.BStr)] out string PageExtendedInfo);
         
         /// <summary>
-        /// TypeLibFunc 64 is TypeLibFuncFlags.FHidden, which hides the member from type-library
+        /// TypeLibFuncFlags.FHidden hides the member from type-library
         /// browsers but not from calls. XSize and YSize default to -1. The default path is the
         /// literal C:\ with its backslash escaped.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(76)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int AskPageImage([In()] int PageNumber, [In()] int XSize = -1, [In()] int YSize = -1, [In()] [MarshalAs(UnmanagedType.BStr)] string DestinationPathName = "C:\\");
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -482,12 +482,12 @@ namespace CLARITYCOMLib
         public virtual extern int AskAssetsAvailable([In()] [MarshalAs(UnmanagedType.BStr)] string JobPath, [In()] [MarshalAs(UnmanagedType.BStr)] string JobName, [In()] [MarshalAs(UnmanagedType.Interface)] ClarityNameValues10 AssetPaths, out bool JobOK, out bool AllAssetsOK);
         
         /// <summary>
-        /// This member is hidden with FHidden (64), as are the response variant and
+        /// This member is hidden with FHidden, as are the response variant and
         /// ExtendedRenderPages.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(110)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int WriteMasterControlCommand([In()] [MarshalAs(UnmanagedType.BStr)] string Version, [In()] [MarshalAs(UnmanagedType.BStr)] string CommandName, [In()] [MarshalAs(UnmanagedType.BStr)] string CommandData);
         
         /// <summary>
@@ -495,7 +495,7 @@ namespace CLARITYCOMLib
         /// marshalling.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(111)]
         public virtual extern int WriteMasterControlCommandResponse([In()] [MarshalAs(UnmanagedType.BStr)] string Version, [In()] [MarshalAs(UnmanagedType.BStr)] string CommandName, [In()] [MarshalAs(UnmanagedType.BStr)] string CommandData, [Out()] [MarshalAs(UnmanagedType.BStr)] out string Response);
         
@@ -622,7 +622,7 @@ namespace CLARITYCOMLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(139)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int ExtendedRenderPages([In()] System.Array Profiles, [In()] System.Array PageNumbers, [In()] int nTriggerDelay, [In()] System.Array OutputNameOverrides, [In()] System.Array OutputDurationTCOverrides, [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref ClarityNameValues10 Statuses);
         
         [MethodImpl(MethodImplOptions.InternalCall)]

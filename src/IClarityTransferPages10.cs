@@ -8,7 +8,7 @@ namespace CLARITYCOMLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F38FDAFF-BEFA-4B81-B4AA-194C0CE3D912")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IClarityTransferPages10 {
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace CLARITYCOMLib
     /// the DispId values. Do not reorder, insert or remove members, or every later call lands on
     /// the wrong server method.
     /// </summary>
-    [ComImport, Guid("5299A73D-C656-4EF9-B5DA-2569F0E5B9F4"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5299A73D-C656-4EF9-B5DA-2569F0E5B9F4"), TypeLibType(0x1040)]
     public interface IClarityXML10
     {
         /// <summary>
@@ -211,12 +211,12 @@ namespace CLARITYCOMLib
         [DispId(0x4b)]
         int AskPageExtendedInfo([In] int PageNumber, [Out, MarshalAs(UnmanagedType.BStr)] out string PageExtendedInfo);
         /// <summary>
-        /// TypeLibFunc 0x40 is the TypeLibFuncFlags hidden flag. It hides the method from type
+        /// TypeLibFuncFlags.FHidden hides the method from type
         /// library browsers but still allows calls. XSize and YSize default to -1. The destination
         /// default is the verbatim string C:\ with one trailing backslash, and it applies only when
         /// the argument is omitted.
         /// </summary>
-        [DispId(0x4c), TypeLibFunc(0x40)]
+        [DispId(0x4c), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int AskPageImage([In] int PageNumber, [In, Optional, DefaultParameterValue(-1)] int XSize, [In, Optional, DefaultParameterValue(-1)] int YSize, [In, MarshalAs(UnmanagedType.BStr)] string DestinationPathName = @"C:\");
         [DispId(0x4d)]
         int AddLayerToCued([In] int ChannelNum, [In] int LayerNumber);
@@ -306,16 +306,16 @@ namespace CLARITYCOMLib
         [DispId(0x6d)]
         int AskAssetsAvailable([In, MarshalAs(UnmanagedType.BStr)] string JobPath, [In, MarshalAs(UnmanagedType.BStr)] string JobName, [In, MarshalAs(UnmanagedType.Interface)] ClarityNameValues10 AssetPaths, out bool JobOK, out bool AllAssetsOK);
         /// <summary>
-        /// Hidden from browsers by the same 0x40 flag but still callable. Version, CommandName and
+        /// Hidden from browsers by the same FHidden flag but still callable. Version, CommandName and
         /// CommandData go as three separate BSTRs.
         /// </summary>
-        [DispId(110), TypeLibFunc(0x40)]
+        [DispId(110), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int WriteMasterControlCommand([In, MarshalAs(UnmanagedType.BStr)] string Version, [In, MarshalAs(UnmanagedType.BStr)] string CommandName, [In, MarshalAs(UnmanagedType.BStr)] string CommandData);
         /// <summary>
         /// The attributes here list TypeLibFunc before DispId. Attribute order has no effect, and
         /// the DispId still binds the call.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0x6f)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6f)]
         int WriteMasterControlCommandResponse([In, MarshalAs(UnmanagedType.BStr)] string Version, [In, MarshalAs(UnmanagedType.BStr)] string CommandName, [In, MarshalAs(UnmanagedType.BStr)] string CommandData, [Out, MarshalAs(UnmanagedType.BStr)] out string Response);
         [DispId(0x70)]
         int AddLayerToAir([In] int ChannelNum, [In] int LayerNumber);
@@ -384,11 +384,11 @@ namespace CLARITYCOMLib
         [DispId(0x8a)]
         int AskAuxMixState([In] int ChannelNum, [Out, MarshalAs(UnmanagedType.VariantBool)] out bool bAvailable, out int MixerState);
         /// <summary>
-        /// Hidden by the 0x40 flag. OutputNameOverrides and OutputDurationTCOverrides are passed as
+        /// Hidden by the FHidden flag. OutputNameOverrides and OutputDurationTCOverrides are passed as
         /// separate SAFEARRAYs alongside Profiles and PageNumbers. Statuses is in/out, so an
         /// existing collection may be supplied and may come back replaced.
         /// </summary>
-        [DispId(0x8b), TypeLibFunc(0x40)]
+        [DispId(0x8b), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ExtendedRenderPages([In] Array Profiles, [In] Array PageNumbers, [In] int nTriggerDelay, [In] Array OutputNameOverrides, [In] Array OutputDurationTCOverrides, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ClarityNameValues10 Statuses);
         [DispId(140)]
         int SetPageLiveSources([In] int PageNum, [In, MarshalAs(UnmanagedType.Interface)] ClarityLiveSourceArray10 pLiveSources);

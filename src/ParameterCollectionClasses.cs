@@ -7,7 +7,7 @@ namespace CLARITYCOMLib {
     /// every call goes through the runtime to the native object.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("CD8EDCC4-9CAB-4781-9506-DE1BD2414288")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ClarityExtendedPageDataArray10Class : IClarityExtendedPageDataArray10, ClarityExtendedPageDataArray10 {
@@ -134,7 +134,7 @@ namespace CLARITYCOMLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6A497DA2-D13D-49DF-935D-83EB0A89FB6A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ClarityFields10Class : IClarityFields10, ClarityFields10 {
         
@@ -169,7 +169,7 @@ namespace CLARITYCOMLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("0570F29F-B277-4FE4-B74A-7C6EEC245314")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ClarityForegroundElements10Class : IClarityForegroundElements10, ClarityForegroundElements10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -202,7 +202,7 @@ namespace CLARITYCOMLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C5B626AE-5104-4A01-BFCB-8B97474C0E62")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ClarityLayers10Class : IClarityLayers10, ClarityLayers10 {
         
@@ -261,7 +261,7 @@ namespace CLARITYCOMLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F966D8B3-EBDD-4DFA-986B-E0AD753EE972")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ClarityLiveSourceArray10Class : IClarityLiveSourceArray10, ClarityLiveSourceArray10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -299,7 +299,7 @@ namespace CLARITYCOMLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("153B30B0-85BE-4963-86DD-B3CC1C629A27")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ClarityLiveSourceData10Class : IClarityLiveSourceData10, ClarityLiveSourceData10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -356,7 +356,7 @@ namespace CLARITYCOMLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3C184E05-AE3F-490E-B7EB-7030FA323E72")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ClarityNameValue10Class : IClarityNameValue10, ClarityNameValue10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -379,7 +379,7 @@ namespace CLARITYCOMLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1CC3FE2D-2F67-4C52-B509-C99A612F8774")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ClarityNameValues10Class : IClarityNameValues10, ClarityNameValues10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -413,7 +413,7 @@ namespace CLARITYCOMLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B2E791F1-E5D3-40CF-8829-875348CCC0E0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ClarityPageData10Class : IClarityPageData10, ClarityPageData10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -472,7 +472,7 @@ namespace CLARITYCOMLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8B453F4C-AE94-4290-8574-8F616760FD93")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ClarityPageDataArray10Class : IClarityPageDataArray10, ClarityPageDataArray10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
