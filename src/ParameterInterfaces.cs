@@ -59,8 +59,8 @@ namespace CLARITYCOMLib
     }
 
     /// <summary>
-    /// TypeLibType 4160 lacks the dual flag that the 4288 interfaces carry. Do not assume these
-    /// collections can be reached by name through IDispatch.
+    /// TypeLibType 4160 has the dual and dispatchable flags but lacks the non-extensible flag that
+    /// the 4288 interfaces carry.
     /// </summary>
     [TypeLibType(4160)]
     [Guid("E7EA5DD3-2218-4C0C-A33F-4A52E74693A3")]
