@@ -33,12 +33,12 @@ namespace CLARITYCOMLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pPoint = null;
             // These bytes identify the outgoing interface whose connection point is requested from
             // the container. Change them only together with the sink the helpers implement.
-            System.Guid tmp = new System.Guid(new byte[] { 55, 173, 98, 44, 17, 186, 133, 64, 131, 
+            System.Guid sourceInterfaceId = new System.Guid(new byte[] { 55, 173, 98, 44, 17, 186, 133, 64, 131, 
                     255, 159, 251, 91, 78, 22, 71 });
             // If the lookup fails it throws before either field is assigned, so the provider stays
             // unsubscribed and the add that called Init registers nothing.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out pPoint);
+            m_ConnectionPoint = pPoint;
             // A fresh list is created on every Init. Because Init runs only after the last helper
             // was removed (when the list was set to null) or before the first add, no helpers are
             // lost here.
