@@ -29,10 +29,10 @@ namespace CLARITYCOMLib
         /// advised before its delegate is assigned. An event arriving in that window is dropped
         /// instead of throwing NullReferenceException.
         /// </summary>
-        public void HaveDisconnected(int a)
+        public void HaveDisconnected(int errorCode)
         {
             if (m_HaveDisconnectedDelegate != null)
-                m_HaveDisconnectedDelegate(a);
+                m_HaveDisconnectedDelegate(errorCode);
         }
 
         internal DClarityXMLEvent10_SinkHelper()

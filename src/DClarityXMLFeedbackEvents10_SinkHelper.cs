@@ -80,14 +80,14 @@ namespace CLARITYCOMLib
         /// </summary>
         public int m_dwCookie;
 
-        public void HaveDisconnected(int channel)
+        public void HaveDisconnected(int errorCode)
         {
             // The field is read twice, once for the null check and once for the call. If another
             // thread clears it in between, the call throws NullReferenceException into the
             // notifying code.
             if (m_HaveDisconnectedDelegate != null)
             {
-                m_HaveDisconnectedDelegate(channel);
+                m_HaveDisconnectedDelegate(errorCode);
                 // This return is the last statement of the method, so removing it changes nothing.
                 // Any exception thrown by the handler reaches the caller of HaveDisconnected
                 // unhandled.
@@ -95,32 +95,32 @@ namespace CLARITYCOMLib
             }
         }
 
-        public void OnlineStatusChanged(OnlineStatus onlineStatus)
+        public void OnlineStatusChanged(OnlineStatus status)
         {
             if (m_OnlineStatusChangedDelegate != null)
             {
-                m_OnlineStatusChangedDelegate(onlineStatus);
+                m_OnlineStatusChangedDelegate(status);
                 return;
             }
         }
 
-        public void ChannelStatusChanged(int channel, ChannelStatus channelStatus)
+        public void ChannelStatusChanged(int channelNum, ChannelStatus channelStatus)
         {
             if (m_ChannelStatusChangedDelegate != null)
             {
-                m_ChannelStatusChangedDelegate(channel, channelStatus);
+                m_ChannelStatusChangedDelegate(channelNum, channelStatus);
                 return;
             }
         }
 
         public void VideoFormatChanged(
-          int channel,
+          int channelNum,
           VideoFormat videoFormat,
           VideoAspect videoAspect)
         {
             if (m_VideoFormatChangedDelegate != null)
             {
-                m_VideoFormatChangedDelegate(channel, videoFormat, videoAspect);
+                m_VideoFormatChangedDelegate(channelNum, videoFormat, videoAspect);
                 return;
             }
         }
@@ -131,268 +131,267 @@ namespace CLARITYCOMLib
         /// handler written for one of them fits the others.
         /// </summary>
         public void AirStatusChanged(
-          int channel,
-          int bufferNo,
+          int channelNum,
+          int index,
           ChannelType channelType,
-          string itemName)
+          string pageName)
         {
             if (m_AirStatusChangedDelegate != null)
             {
-                m_AirStatusChangedDelegate(channel, bufferNo, channelType, itemName);
+                m_AirStatusChangedDelegate(channelNum, index, channelType, pageName);
                 return;
             }
         }
 
         public void PreviewStatusChanged(
-          int channel,
-          int bufferNo,
+          int channelNum,
+          int index,
           ChannelType channelType,
-          string itemName)
+          string pageName)
         {
             if (m_PreviewStatusChangedDelegate != null)
             {
-                m_PreviewStatusChangedDelegate(channel, bufferNo, channelType, itemName);
+                m_PreviewStatusChangedDelegate(channelNum, index, channelType, pageName);
                 return;
             }
         }
 
         public void NextPreviewStatusChanged(
-          int channel,
-          int bufferNo,
+          int channelNum,
+          int index,
           ChannelType channelType,
-          string itemName)
+          string pageName)
         {
             if (m_NextPreviewStatusChangedDelegate != null)
             {
-                m_NextPreviewStatusChangedDelegate(channel, bufferNo, channelType, itemName);
+                m_NextPreviewStatusChangedDelegate(channelNum, index, channelType, pageName);
                 return;
             }
         }
 
-        public void GPITransition(int channel, GPITransitionStatus status)
+        public void GPITransition(int gpiNumber, GPITransitionStatus transitionStatus)
         {
             if (m_GPITransitionDelegate != null)
             {
-                m_GPITransitionDelegate(channel, status);
+                m_GPITransitionDelegate(gpiNumber, transitionStatus);
                 return;
             }
         }
 
-        public void JobLoaded(string server, string jobName)
+        public void JobLoaded(string jobPath, string jobName)
         {
             if (m_JobLoadedDelegate != null)
             {
-                m_JobLoadedDelegate(server, jobName);
+                m_JobLoadedDelegate(jobPath, jobName);
                 return;
             }
         }
 
-        public void JobClosed(string server, string jobName)
+        public void JobClosed(string jobPath, string jobName)
         {
             if (m_JobClosedDelegate != null)
             {
-                m_JobClosedDelegate(server, jobName);
+                m_JobClosedDelegate(jobPath, jobName);
                 return;
             }
         }
 
         /// <summary>
-        /// The argument order differs from ElementIDScreenTransition. Here screenTransitionType
-        /// comes before dataStoreID, while there elementID comes before screenTransitionType. Each
-        /// is forwarded unchanged in its own order.
+        /// The argument order differs from ElementIDScreenTransition, where elementID comes between
+        /// dataStoreID and channelNum. Each is forwarded unchanged in its own order.
         /// </summary>
         public void DataStoreIDScreenTransition(
-          int channel,
-          int bufferNumber,
-          ScreenTransitionType screenTransitionType,
           int dataStoreID,
-          string sectionName)
+          int channelNum,
+          ScreenTransitionType transitionType,
+          int position,
+          string timeCode)
         {
             if (m_DataStoreIDScreenTransitionDelegate != null)
             {
-                m_DataStoreIDScreenTransitionDelegate(channel, bufferNumber, screenTransitionType, dataStoreID, sectionName);
+                m_DataStoreIDScreenTransitionDelegate(dataStoreID, channelNum, transitionType, position, timeCode);
                 return;
             }
         }
 
         public void ElementIDScreenTransition(
-          int channel,
-          int bufferNumber,
+          int dataStoreID,
           int elementID,
-          ScreenTransitionType screenTransitionType,
-          int sceneID,
-          string sectionName)
+          int channelNum,
+          ScreenTransitionType transitionType,
+          int position,
+          string timeCode)
         {
             if (m_ElementIDScreenTransitionDelegate != null)
             {
-                m_ElementIDScreenTransitionDelegate(channel, bufferNumber, elementID, screenTransitionType, sceneID, sectionName);
+                m_ElementIDScreenTransitionDelegate(dataStoreID, elementID, channelNum, transitionType, position, timeCode);
                 return;
             }
         }
 
-        public void NeedNewDataStoreData(int channel, int dataStoreID)
+        public void NeedNewDataStoreData(int dataStoreID, int channelNum)
         {
             if (m_NeedNewDataStoreDataDelegate != null)
             {
-                m_NeedNewDataStoreDataDelegate(channel, dataStoreID);
+                m_NeedNewDataStoreDataDelegate(dataStoreID, channelNum);
                 return;
             }
         }
 
         public void AirLayerInformationChanged(
-          int channel,
+          int channelNum,
           ClarityLayers10 layers)
         {
             if (m_AirLayerInformationChangedDelegate != null)
             {
-                m_AirLayerInformationChangedDelegate(channel, layers);
+                m_AirLayerInformationChangedDelegate(channelNum, layers);
                 return;
             }
         }
 
         public void PreviewLayerInformationChanged(
-          int channel,
+          int channelNum,
           ClarityLayers10 layers)
         {
             if (m_PreviewLayerInformationChangedDelegate != null)
             {
-                m_PreviewLayerInformationChangedDelegate(channel, layers);
+                m_PreviewLayerInformationChangedDelegate(channelNum, layers);
                 return;
             }
         }
 
         /// <summary>
-        /// triggerOptions is passed by reference. If the handler assigns a different array, the
+        /// pageTriggers is passed by reference. If the handler assigns a different array, the
         /// caller sees the new one once this method returns. When no handler is set, the array
         /// comes back unchanged.
         /// </summary>
         public void TriggerInformationChanged(
-          int channel,
-          ref Array triggerOptions)
+          int channelNum,
+          ref Array pageTriggers)
         {
             if (m_TriggerInformationChangedDelegate != null)
             {
-                m_TriggerInformationChangedDelegate(channel, ref triggerOptions);
+                m_TriggerInformationChangedDelegate(channelNum, ref pageTriggers);
                 return;
             }
         }
 
-        public void AssociatedFileChanged(int channel)
+        public void AssociatedFileChanged(int filesStillMissing)
         {
             if (m_AssociatedFileChangedDelegate != null)
             {
-                m_AssociatedFileChangedDelegate(channel);
+                m_AssociatedFileChangedDelegate(filesStillMissing);
                 return;
             }
         }
 
         public void SystemStatusNotification(
-          string subSystem,
-          ClarityNameValues10 values)
+          string address,
+          ClarityNameValues10 associatedStatuses)
         {
             if (m_SystemStatusNotificationDelegate != null)
             {
-                m_SystemStatusNotificationDelegate(subSystem, values);
+                m_SystemStatusNotificationDelegate(address, associatedStatuses);
                 return;
             }
         }
 
-        public void PlayoutMessage(string name)
+        public void PlayoutMessage(string message)
         {
             if (m_PlayoutMessageDelegate != null)
             {
-                m_PlayoutMessageDelegate(name);
+                m_PlayoutMessageDelegate(message);
                 return;
             }
         }
 
-        public void ChannelImageChanged(int channel, ImageType imageType)
+        public void ChannelImageChanged(int channelNum, ImageType imageType)
         {
             if (m_ChannelImageChangedDelegate != null)
             {
-                m_ChannelImageChangedDelegate(channel, imageType);
+                m_ChannelImageChangedDelegate(channelNum, imageType);
                 return;
             }
         }
 
-        public void DskModeChanged(int channel, DSKModes dskMode)
+        public void DskModeChanged(int channelNum, DSKModes dskMode)
         {
             if (m_DskModeChangedDelegate != null)
             {
-                m_DskModeChangedDelegate(channel, dskMode);
+                m_DskModeChangedDelegate(channelNum, dskMode);
                 return;
             }
         }
 
         /// <summary>
-        /// pages is passed by reference, in the same way as triggerOptions. A handler may replace
+        /// pageNumbers is passed by reference, in the same way as pageTriggers. A handler may replace
         /// the array, and that replacement is visible to the caller.
         /// </summary>
-        public void PagesChanged(PageChangeType changeType, ref Array pages)
+        public void PagesChanged(PageChangeType changeType, ref Array pageNumbers)
         {
             if (m_PagesChangedDelegate != null)
             {
-                m_PagesChangedDelegate(changeType, ref pages);
+                m_PagesChangedDelegate(changeType, ref pageNumbers);
                 return;
             }
         }
 
         /// <summary>
-        /// Unlike most events here, the first argument is action rather than channel. Handlers must
+        /// Unlike most events here, the first argument is renderID rather than a channel. Handlers must
         /// not treat it as a channel number.
         /// </summary>
         public void RenderStatusChanged(
-          int action,
-          int engineNo,
+          int renderID,
+          int pageNum,
           RenderStatusType statusType,
-          string jobname)
+          string statusInfo)
         {
             if (m_RenderStatusChangedDelegate != null)
             {
-                m_RenderStatusChangedDelegate(action, engineNo, statusType, jobname);
+                m_RenderStatusChangedDelegate(renderID, pageNum, statusType, statusInfo);
                 return;
             }
         }
 
         /// <summary>
         /// Both arrays are passed by reference, so the handler may replace either one or both.
-        /// Nothing here checks that dataStoreIDs and fieldNames have the same length.
+        /// Nothing here checks that fieldIDs and fieldStatusInfo have the same length.
         /// </summary>
         public void FieldUpdates(
-          int channel,
-          ref Array dataStoreIDs,
-          ref Array fieldNames)
+          int pageNum,
+          ref Array fieldIDs,
+          ref Array fieldStatusInfo)
         {
             if (m_FieldUpdatesDelegate != null)
             {
-                m_FieldUpdatesDelegate(channel, ref dataStoreIDs, ref fieldNames);
+                m_FieldUpdatesDelegate(pageNum, ref fieldIDs, ref fieldStatusInfo);
                 return;
             }
         }
 
-        public void ExtFillAndKeyStateChanged(int channel, int index)
+        public void ExtFillAndKeyStateChanged(int channelNum, int mixerState)
         {
             if (m_ExtFillAndKeyStateChangedDelegate != null)
             {
-                m_ExtFillAndKeyStateChangedDelegate(channel, index);
+                m_ExtFillAndKeyStateChangedDelegate(channelNum, mixerState);
                 return;
             }
         }
 
-        public void ABMixStateChanged(int channel, int index, int mixing)
+        public void ABMixStateChanged(int channelNum, int mixerStateA, int mixerStateB)
         {
             if (m_ABMixStateChangedDelegate != null)
             {
-                m_ABMixStateChangedDelegate(channel, index, mixing);
+                m_ABMixStateChangedDelegate(channelNum, mixerStateA, mixerStateB);
                 return;
             }
         }
 
-        public void AuxMixStateChanged(int channel, int index)
+        public void AuxMixStateChanged(int channelNum, int mixerState)
         {
             if (m_AuxMixStateChangedDelegate != null)
             {
-                m_AuxMixStateChangedDelegate(channel, index);
+                m_AuxMixStateChangedDelegate(channelNum, mixerState);
                 return;
             }
         }
