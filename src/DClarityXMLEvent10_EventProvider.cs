@@ -60,11 +60,11 @@ namespace CLARITYCOMLib
             IConnectionPoint pCP = null;
             // The interface ID the container is asked for in FindConnectionPoint. It has to match
             // the outgoing interface the server fires, or no connection point is found.
-            Guid tmp_guid = new Guid(new byte[] {
+            Guid sourceInterfaceId = new Guid(new byte[] {
                 0x34, 0x34, 0x11, 0x4b, 0x03, 0xae, 0x83, 0x40,
                 0x99, 0x63, 0xdb, 0x4c, 0xdb, 0x13, 0x90, 0x2f});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out pCP);
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
