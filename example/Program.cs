@@ -43,9 +43,8 @@ void RaiseFeedback()
     for (int index = 0; index < pages.Length; index++)
     {
         string page = pages[index];
-        int at = index;
-        server.Raise<DClarityXMLFeedbackEvents10>(sink => sink.PreviewStatusChanged(channel, at, ChannelType.ChanPage, page));
-        server.Raise<DClarityXMLFeedbackEvents10>(sink => sink.AirStatusChanged(channel, at, ChannelType.ChanPage, page));
+        server.Raise<DClarityXMLFeedbackEvents10>(sink => sink.PreviewStatusChanged(channel, index, ChannelType.ChanPage, page));
+        server.Raise<DClarityXMLFeedbackEvents10>(sink => sink.AirStatusChanged(channel, index, ChannelType.ChanPage, page));
     }
 }
 
